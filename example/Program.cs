@@ -40,7 +40,7 @@ namespace example
 
     static class Program
     {
-        const string Usage = "usage: mono example.exe SCREEN TAB CONTROL EVENT [LINK:ITEM=VALUE ...]";
+        const string Usage = "usage: mono example/bin/Debug/net48/example.exe SCREEN TAB CONTROL EVENT [LINK:ITEM=VALUE ...]";
 
         static int Main(string[] args)
         {
