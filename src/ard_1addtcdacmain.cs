@@ -28,8 +28,7 @@ namespace ard_1addmatlac_
             try
             {
                 // Null means no control is supplied for this ID.
-                IControl objIControl = null;
-                return objIControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -46,8 +45,7 @@ namespace ard_1addmatlac_
             try
             {
                 // An empty string means no value, never null.
-                string sValue = string.Empty;
-                return sValue;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -88,8 +86,7 @@ namespace ard_1addmatlac_
             try
             {
                // Null means this hook defines no global variable.
-               IGlobalVariable objIGlobVar = null;
-               return objIGlobVar;
+               return null;
             }
             catch (Exception exx)
             {
@@ -120,8 +117,7 @@ namespace ard_1addmatlac_
             {
                 // One instance is the default count, so callers iterating instances see a single
                 // row, not zero.
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -218,8 +214,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                string sURL = string.Empty;
-                return sURL;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -248,8 +243,7 @@ namespace ard_1addmatlac_
             {
                 // This returns true, not null. The GetContextValue_* hooks below all return null,
                 // so the two paths yield different defaults for the same context name.
-                object Value = true;
-                return Value;
+                return true;
             }
             catch (Exception exx)
             {
@@ -266,8 +260,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                bool returnValue = true;
-                return returnValue;
+                return true;
             }
             catch (Exception exx)
             {
@@ -279,8 +272,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                bool returnValue = true;
-                return returnValue;
+                return true;
             }
             catch (Exception exx)
             {
@@ -292,8 +284,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                bool returnValue = true;
-                return returnValue;
+                return true;
             }
             catch (Exception exx)
             {
@@ -305,8 +296,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                bool returnValue = true;
-                return returnValue;
+                return true;
             }
             catch (Exception exx)
             {
@@ -472,8 +462,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                IControl objIControl = null;
-                return objIControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -486,8 +475,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                IControl objIControl = null;
-                return objIControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -500,8 +488,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                IControl objIControl = null;
-                return objIControl;
+                return null;
             }
             catch (Exception ExHdl)
             {
@@ -520,8 +507,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                string sExistingValue = string.Empty;
-                return sExistingValue;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -534,8 +520,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                string sExistingValue = string.Empty;
-                return sExistingValue;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -548,8 +533,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                string sExistingValue = string.Empty;
-                return sExistingValue;
+                return string.Empty;
             }
             catch (Exception ExHdl)
             {
@@ -565,8 +549,7 @@ namespace ard_1addmatlac_
             try
             {
                 // Same default of one instance as GetDataItemInstances.
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -579,8 +562,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -593,8 +575,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception ExHdl)
             {
@@ -655,8 +636,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                IGlobalVariable objIGlobVar = null;
-                return objIGlobVar;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1010,8 +990,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                object Value = null;
-                return Value;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1024,8 +1003,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                object Value = null;
-                return Value;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1038,8 +1016,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                object Value = null;
-                return Value;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1178,8 +1155,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                string sURL = string.Empty;
-                return sURL;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -1192,8 +1168,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                string sURL = string.Empty;
-                return sURL;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -1206,8 +1181,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                string sURL = string.Empty;
-                return sURL;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -1224,8 +1198,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                bool bSucceeded = true;
-                return bSucceeded;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1238,8 +1211,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                bool bSucceeded = true;
-                return bSucceeded;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1256,8 +1228,7 @@ namespace ard_1addmatlac_
         {
             try
             {
-                bool bSucceeded = true;
-                return bSucceeded;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1290,7 +1261,7 @@ namespace ard_1addmatlac_
                 // The method description is the caller-built string that echoes the hook's inputs.
                 ObjMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception ex) { }
+            catch (Exception) { }
         }
         #endregion
    }
