@@ -724,8 +724,8 @@ namespace ard_1addmatlac_
         }
 
         /// <summary>
-        /// Final PerformTask hook. It returns true and leaves bServiceResult and the target URL
-        /// empty as received.
+        /// Final PerformTask hook. It returns true, sets the target URL empty and leaves
+        /// bServiceResult as received.
         /// </summary>
         public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {

@@ -115,7 +115,7 @@ namespace ard_1addmatlac_
             }
         }
         /// <summary>
-        /// Reports success for every control and event without doing any work.
+        /// Lets the task go on for every control and event without doing any work.
         /// </summary>
         public Boolean PerformTask(String sControlID, String sEventName, String sEventDetails, out String sTargetURL)
         {
@@ -125,7 +125,7 @@ namespace ard_1addmatlac_
             try
             {               
 
-                // Returning true tells the caller the task succeeded.
+                // Returning true tells the caller the task goes on.
                 return true;
             }
             catch (Exception ex)
@@ -499,8 +499,7 @@ namespace ard_1addmatlac_
         }
 
         /// <summary>
-        /// A null result from the Start hook presumably lets the normal lookup proceed. Only the
-        /// null return itself is shown here.
+        /// A null result from the Start hook leaves the control lookup to the runtime.
         /// </summary>
         public IControl GetControl_Start(ref Hashtable htContextItems, ref String sControlID)
         {
